@@ -59,11 +59,13 @@ namespace Lab1R_IxteNix
         {
             // Change Font size to 10 points
             newSize = 10f;
+            oldFont = lblSize.Font;
             currentFontFamily = lblSize.Font.FontFamily; //stay in same font
             // Building from the family alone drops Bold and Italic, so CheckBold and CheckItalic
             // must run after this to put them back.
             newFont = new Font(currentFontFamily, newSize);
             lblSize.Font = newFont;
+            oldFont.Dispose();
             CheckBold();
             CheckItalic();
         }
@@ -72,9 +74,11 @@ namespace Lab1R_IxteNix
         {
             // Change Font size to 20 points
             newSize = 20f;
+            oldFont = lblSize.Font;
             currentFontFamily = lblSize.Font.FontFamily; //stay in same font
             newFont = new Font(currentFontFamily, newSize);
             lblSize.Font = newFont;
+            oldFont.Dispose();
             CheckBold();
             CheckItalic();
         }
@@ -83,9 +87,11 @@ namespace Lab1R_IxteNix
         {
             // Change Font size to 30 points
             newSize = 30f;
+            oldFont = lblSize.Font;
             currentFontFamily = lblSize.Font.FontFamily; //stay in same font
             newFont = new Font(currentFontFamily, newSize);
             lblSize.Font = newFont;
+            oldFont.Dispose();
             CheckBold();
             CheckItalic();
         }
@@ -164,6 +170,7 @@ namespace Lab1R_IxteNix
 
             try
             {
+                 oldFont = lblSize.Font;
                  switch (cboFont.SelectedItem.ToString().ToLower())
                     {
                         case "generic serif":
@@ -179,6 +186,7 @@ namespace Lab1R_IxteNix
                         // option is checked.
                         default: lblSize.Font = new Font("Microsoft Sans Serif", 30); break;
                     }
+                 oldFont.Dispose();
             }
             catch (Exception ex)
             {
@@ -209,6 +217,7 @@ namespace Lab1R_IxteNix
                 newFont = new Font(oldFont, oldFont.Style & ~FontStyle.Bold);
 
             lblSize.Font = newFont;
+            oldFont.Dispose();
         }//CheckBold()
 
         /// <summary>
@@ -224,6 +233,7 @@ namespace Lab1R_IxteNix
                 newFont = new Font(oldFont, oldFont.Style & ~FontStyle.Italic);
 
             lblSize.Font = newFont;
+            oldFont.Dispose();
         }//CheckItalic()
 
         /// <summary>

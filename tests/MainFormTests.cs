@@ -17,6 +17,12 @@ namespace Lab1R_IxteNix.Tests
 
         private Label Label => Find<Label>("lblSize");
 
+        // A disposed font has no native handle left, so asking its height throws.
+        private static void AssertDisposed(Font replaced)
+        {
+            Assert.Throws<ArgumentException>(() => replaced.GetHeight());
+        }
+
         [Fact]
         public void StartOpensTheWindowAsDesigned()
         {
@@ -63,7 +69,9 @@ namespace Lab1R_IxteNix.Tests
             Find<CheckBox>("chkItalic").Checked = true;
             foreach (var option in new[] { Tuple.Create("opt10p", 10f), Tuple.Create("opt20p", 20f), Tuple.Create("opt30p", 30f) })
             {
+                var replaced = Label.Font;
                 Find<RadioButton>(option.Item1).Checked = true;
+                AssertDisposed(replaced);
                 Assert.Equal(option.Item2, Label.Font.Size);
                 Assert.Equal(FontFamily.GenericSerif.Name, Label.Font.FontFamily.Name);
                 Assert.Equal(FontStyle.Bold | FontStyle.Italic, Label.Font.Style);
@@ -73,8 +81,12 @@ namespace Lab1R_IxteNix.Tests
         [Fact]
         public void BoldAndItalicToggleOnlyTheirOwnBit()
         {
+            var replaced = Label.Font;
             Find<CheckBox>("chkBold").Checked = true;
+            AssertDisposed(replaced);
+            replaced = Label.Font;
             Find<CheckBox>("chkItalic").Checked = true;
+            AssertDisposed(replaced);
             Assert.Equal(FontStyle.Bold | FontStyle.Italic, Label.Font.Style);
             Find<CheckBox>("chkBold").Checked = false;
             Assert.Equal(FontStyle.Italic, Label.Font.Style);
@@ -106,7 +118,9 @@ namespace Lab1R_IxteNix.Tests
             var families = new[] { FontFamily.GenericSerif, FontFamily.GenericSansSerif, FontFamily.GenericMonospace };
             for (int i = 0; i < families.Length; i++)
             {
+                var replaced = Label.Font;
                 fonts.SelectedIndex = i;
+                AssertDisposed(replaced);
                 Assert.Equal(families[i].Name, Label.Font.FontFamily.Name);
                 Assert.Equal(20f, Label.Font.Size);
                 Assert.Equal(FontStyle.Bold, Label.Font.Style);
